@@ -3,6 +3,7 @@ using UnityEngine;
 
 namespace ShotgunCenterFire
 {
+    [HarmonyPatch]
     internal class FirePatches
     {
 

@@ -23,7 +23,7 @@ namespace ShotgunCenterFire
 
             // Patches only the Harmony attributes declared on FirePatches, using a Harmony
             // instance whose id is the mod name.
-            new Harmony(MODNAME).PatchAll(typeof(FirePatches));
+            new Harmony(MODNAME).CreateClassProcessor(typeof(FirePatches)).Patch();
 
             Log.LogMessage("Loaded " + MODNAME);
         }
